@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Melmedex.Study.Application.Service.DataTransferObject.v1_0
+{
+    [DataContract]
+    public enum AimChartAxisScaleEnumAppDTO
+    {
+        Linear,
+        CommonLog,
+        NaturalLog,
+        Normalized
+    }
+}
