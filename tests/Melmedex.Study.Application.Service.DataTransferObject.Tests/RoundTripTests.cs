@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Melmedex.Study.Application.Service.DataTransferObject.Base;
+using Melmedex.Study.Application.Service.DataTransferObject.v1_0;
+using Xunit;
+
+namespace Melmedex.Study.Application.Service.DataTransferObject.Tests
+{
+    /// <summary>
+    /// Sends each job's contracts through DataContractSerializer and checks what comes back.
+    /// </summary>
+    public class RoundTripTests
+    {
+        private static string Write<T>(T value)
+        {
+            using var stream = new MemoryStream();
+            new DataContractSerializer(typeof(T)).WriteObject(stream, value);
+            return Encoding.UTF8.GetString(stream.ToArray());
+        }
+
+        private static T Read<T>(string xml)
+        {
+            using var stream = new MemoryStream(Encoding.UTF8.GetBytes(xml));
+            return (T)new DataContractSerializer(typeof(T)).ReadObject(stream);
+        }
+
+        private static T RoundTrip<T>(T value) => Read<T>(Write(value));
+
+        [Fact]
+        public void TasksKeepTheirStates()
+        {
+            var back = RoundTrip(new AggregateTaskAppDTO
+            {
+                Id = "agg",
+                Name = "Study",
+                LongDisplayName = "Thermal study",
+                Tasks = new List<AimTaskAppDTO>
+                {
+                    new AimTaskAppDTO { Id = "t1", TaskType = "Mesh", LongDisplayName = "Mesh 1", ComponentState = TaskStateAppDTO.EditRequired },
+                    new AimTaskAppDTO { Id = "t2", TaskType = "Solve", ComponentState = TaskStateAppDTO.Interrupted }
+                }
+            });
+
+            Assert.Equal(("agg", "Study", "Thermal study"), (back.Id, back.Name, back.LongDisplayName));
+            var tasks = back.Tasks.ToList();
+            Assert.Equal(2, tasks.Count);
+            Assert.Equal(("t1", "Mesh", "Mesh 1", TaskStateAppDTO.EditRequired), (tasks[0].Id, tasks[0].TaskType, tasks[0].LongDisplayName, tasks[0].ComponentState));
+            Assert.Equal(("t2", "Solve", TaskStateAppDTO.Interrupted), (tasks[1].Id, tasks[1].TaskType, tasks[1].ComponentState));
+        }
+
+        [Fact]
+        public void MenuEntriesAndCreationInfoKeepTheirTree()
+        {
+            var entry = new ApplicationMenuEntryAppDTO("mesh", "MeshTask", "Mesh", "mesh.png", true);
+            entry.Children.Add(new ApplicationMenuEntryAppDTO("sizing", "Sizing", "Sizing"));
+            entry.MostApplicableParents.Add(new AimObjectAppDTO { TypeCategory = "Task", Kind = "Geometry" });
+            var menu = RoundTrip(new CategorizedApplicationMenuEntryAppDTO { Category = "Meshing", ApplicationMenuEntries = new List<ApplicationMenuEntryAppDTO> { entry } });
+            var creation = RoundTrip(new DictionaryStringKeyListCreationInfoValueAppDTO(new Dictionary<string, List<CreationInfoAppDTO>>
+            {
+                ["Physics"] = new List<CreationInfoAppDTO> { new CreationInfoAppDTO("Structural", "StructuralTask", new List<AimObjectAppDTO> { new AimObjectAppDTO { Kind = "Mesh" } }) }
+            }));
+            var strings = RoundTrip(new DictionaryStringKeyListStringValueAppDTO(new Dictionary<string, List<string>> { ["Units"] = new List<string> { "SI", "US" } }));
+
+            Assert.Equal("Meshing", menu.Category);
+            var back = Assert.Single(menu.ApplicationMenuEntries);
+            Assert.Equal(("mesh", "MeshTask", "Mesh", "mesh.png", true), (back.Key, back.TypeText, back.DisplayText, back.Icon, back.UseSubmenuFeatureSet));
+            Assert.Equal("sizing", Assert.Single(back.Children).Key);
+            var parent = Assert.Single(back.MostApplicableParents);
+            Assert.Equal(("Task", "Geometry"), (parent.TypeCategory, parent.Kind));
+            var info = Assert.Single(creation.StringKeyListCreationInfoValue["Physics"]);
+            Assert.Equal(("Structural", "StructuralTask", "Mesh"), (info.DisplayText, info.TypeString, Assert.Single(info.ApplicableParents).Kind));
+            Assert.Equal(new[] { "SI", "US" }, strings.StringKeyListStringValue["Units"]);
+        }
+
+        [Fact]
+        public void TaskTreeKeepsNestedItemsAndTheirTypes()
+        {
+            var category = new TaskTreeItemAppDTO { CategoryName = "Physics", ItemType = TaskTreeItemType.Category };
+            category.Children.Add(new TaskTreeItemAppDTO { CategoryName = "Physics", TypeName = "Structural", ItemType = TaskTreeItemType.Type });
+            var section = new TaskObjectSectionAppDTO { Id = "s1", Label = "Tasks", ExpandOnCreate = true };
+            section.Children.Add(category);
+
+            var back = RoundTrip(section);
+
+            Assert.Equal(("s1", "Tasks", true), (back.Id, back.Label, back.ExpandOnCreate));
+            var item = Assert.Single(back.Children);
+            Assert.Equal(("Physics", TaskTreeItemType.Category), (item.CategoryName, item.ItemType));
+            var child = Assert.Single(item.Children);
+            Assert.Equal(("Structural", TaskTreeItemType.Type), (child.TypeName, child.ItemType));
+        }
+
+        [Fact]
+        public void SmallContractsKeepTheirValues()
+        {
+            var options = RoundTrip(new ExpressionOptionsAppDTO
+            {
+                AELVariableName = "p",
+                UserReadableName = "Pressure",
+                CategoryStructure = new[] { "Loads", "Pressure" },
+                CommonlyUsed = true,
+                IsAvailable = true,
+                IsDeprecated = true
+            });
+            var suggestion = RoundTrip(new AimNextSuggestionsAppDTO { Category = "Physics", Type = "Structural" });
+            var reference = RoundTrip(new DataReferenceAppDTO { Id = "ref-7" });
+            var geometry = RoundTrip(new BaseGeometry { GeometryId = uint.MaxValue, GeometryName = "Face 3" });
+
+            Assert.Equal(("p", "Pressure", true, true, true), (options.AELVariableName, options.UserReadableName, options.CommonlyUsed, options.IsAvailable, options.IsDeprecated));
+            Assert.Equal(new[] { "Loads", "Pressure" }, options.CategoryStructure);
+            Assert.Equal(("Physics", "Structural"), (suggestion.Category, suggestion.Type));
+            Assert.Equal("ref-7", reference.Id);
+            Assert.Equal((uint.MaxValue, "Face 3"), (geometry.GeometryId, geometry.GeometryName));
+        }
+    }
+}
