@@ -54,6 +54,52 @@ namespace Melmedex.Study.Application.Service.DataTransferObject.Tests
         }
 
         [Fact]
+        public void ChartsKeepMetadataScalesSeriesAndNullPoints()
+        {
+            var chart = new AimChartAppDTO
+            {
+                Metadata = new AimChartAppMetaData
+                {
+                    Name = "Stress",
+                    XAxisLabel = "Load",
+                    YAxisLabel = "Stress",
+                    XAxisUnit = "N",
+                    YAxisUnit = "Pa",
+                    XAxisScale = AimChartAxisScaleEnumAppDTO.CommonLog,
+                    YAxisScale = AimChartAxisScaleEnumAppDTO.Normalized
+                },
+                CollectionOfSeries = new List<AimChartSeriesAppDTO>
+                {
+                    new AimChartSeriesAppDTO
+                    {
+                        Metadata = new AimChartSeriesAppMetaData { SeriesNames = "von Mises", SeriesUnits = "Pa", SeriesQuantity = "Stress", SeriesXUnits = "N" },
+                        DataPoints = new List<Tuple<double?, double?>> { Tuple.Create<double?, double?>(1, 2), Tuple.Create<double?, double?>(3, null) }
+                    },
+                    new AimChartSeriesAppDTO
+                    {
+                        Metadata = new AimChartSeriesAppMetaData { SeriesNames = "Shear" },
+                        DataPoints = new List<Tuple<double?, double?>> { Tuple.Create<double?, double?>(4, 5) }
+                    }
+                }
+            };
+
+            var xml = Write(chart);
+            var back = Read<AimChartAppDTO>(xml);
+
+            Assert.Contains("<XAxisScale>CommonLog</XAxisScale>", xml);
+            var meta = back.Metadata;
+            Assert.Equal(("Stress", "Load", "Stress", "N", "Pa"), (meta.Name, meta.XAxisLabel, meta.YAxisLabel, meta.XAxisUnit, meta.YAxisUnit));
+            Assert.Equal((AimChartAxisScaleEnumAppDTO.CommonLog, AimChartAxisScaleEnumAppDTO.Normalized), (meta.XAxisScale, meta.YAxisScale));
+            var series = back.CollectionOfSeries.ToList();
+            Assert.Equal(2, series.Count);
+            var first = series[0].Metadata;
+            Assert.Equal(("von Mises", "Pa", "Stress", "N"), (first.SeriesNames, first.SeriesUnits, first.SeriesQuantity, first.SeriesXUnits));
+            Assert.Equal(new[] { Tuple.Create<double?, double?>(1, 2), Tuple.Create<double?, double?>(3, null) }, series[0].DataPoints);
+            Assert.Equal("Shear", series[1].Metadata.SeriesNames);
+            Assert.Equal(new[] { Tuple.Create<double?, double?>(4, 5) }, series[1].DataPoints);
+        }
+
+        [Fact]
         public void MenuEntriesAndCreationInfoKeepTheirTree()
         {
             var entry = new ApplicationMenuEntryAppDTO("mesh", "MeshTask", "Mesh", "mesh.png", true);

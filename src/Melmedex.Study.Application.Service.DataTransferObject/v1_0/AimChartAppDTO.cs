@@ -10,21 +10,30 @@ namespace Melmedex.Study.Application.Service.DataTransferObject.v1_0
     [DataContract]
     public class AimChartAppDTO
     {
+        [DataMember]
         public IEnumerable<AimChartSeriesAppDTO> CollectionOfSeries;
+        [DataMember]
         public AimChartAppMetaData Metadata;
     }
 
     [DataContract]
     public class AimChartAppMetaData
     {
+        [DataMember]
         public string Name;
+        [DataMember]
         public string XAxisLabel;
+        [DataMember]
         public string YAxisLabel;
 
+        [DataMember]
         public string XAxisUnit;
+        [DataMember]
         public string YAxisUnit;
 
+        [DataMember]
         public AimChartAxisScaleEnumAppDTO XAxisScale;
+        [DataMember]
         public AimChartAxisScaleEnumAppDTO YAxisScale;
     }
 }
