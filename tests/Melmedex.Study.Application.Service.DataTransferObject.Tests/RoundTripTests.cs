@@ -54,6 +54,38 @@ namespace Melmedex.Study.Application.Service.DataTransferObject.Tests
         }
 
         [Fact]
+        public void TablesKeepRowsMetadataAndCells()
+        {
+            var data = new DataTable("Results");
+            data.Columns.Add("Time", typeof(double));
+            data.Columns.Add("Temperature", typeof(double));
+            data.Rows.Add(0.5, 293.15);
+            data.Rows.Add(1.5, 301.5);
+            var table = RoundTrip(new AimTableAppDTO
+            {
+                Kind = "Table",
+                Table = data,
+                MetaData = new List<AimTableAppMetaDataDTO>
+                {
+                    new AimTableAppMetaDataDTO { ColumnName = "Time", QuantityName = "Time", Unit = "s" },
+                    new AimTableAppMetaDataDTO { ColumnName = "Temperature", QuantityName = "Temperature", Unit = "K" }
+                }
+            });
+            var cell = RoundTrip(new AimTableCellAppDTO { Id = "c", Row = 1, Column = 2, Value = 301.5, CanParameterize = true, IsParameterized = true });
+            var parameterization = RoundTrip(new AimParameterizationAppDTO { CanParameterize = true, IsParameterized = true });
+
+            Assert.Equal("Table", table.Kind);
+            Assert.Equal("Results", table.Table.TableName);
+            Assert.Equal(new[] { "Time", "Temperature" }, table.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new object[] { 1.5, 301.5 }, table.Table.Rows[1].ItemArray);
+            Assert.Equal(new[] { "Time|Time|s", "Temperature|Temperature|K" },
+                table.MetaData.Select(m => m.ColumnName + "|" + m.QuantityName + "|" + m.Unit));
+            Assert.Equal(("c", 1, 2, true, true), (cell.Id, cell.Row, cell.Column, cell.CanParameterize, cell.IsParameterized));
+            Assert.Equal(301.5, Assert.IsType<double>(cell.Value));
+            Assert.True(parameterization.CanParameterize && parameterization.IsParameterized);
+        }
+
+        [Fact]
         public void ChartsKeepMetadataScalesSeriesAndNullPoints()
         {
             var chart = new AimChartAppDTO

@@ -33,16 +33,19 @@ namespace Melmedex.Study.Application.Service.DataTransferObject.v1_0
         /// <summary>
         /// Gets or sets the column name.
         /// </summary>
+        [DataMember]
         public string ColumnName { get; set; }
 
         /// <summary>
         /// Gets or sets the the category of the column quantity.
         /// </summary>
+        [DataMember]
         public string QuantityName { get; set; }
 
         /// <summary>
         /// Gets or sets the unit of the quantity.
         /// </summary>
+        [DataMember]
         public string Unit { get; set; }
     }
 }
