@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using Melmedex.Study.Application.Service.DataTransferObject;
 using Melmedex.Study.Application.Service.DataTransferObject.v1_0;
 
 namespace Melmedex.Study.Application.Service.DataTransferObject.Example
